@@ -11,7 +11,7 @@ namespace BlazorOcticons.Octicons
         [Microsoft.AspNetCore.Components.Parameter]
 		public int Size { get; set; } = 24;
         /// <summary>
-        /// Sequence numbers 0 to 5 must stay unique and stable so frames match between renders.
+        /// Sequence numbers 0 to 6 must stay unique and stable so frames match between renders.
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
@@ -37,8 +37,10 @@ namespace BlazorOcticons.Octicons
 #nullable disable
             );
             __builder.AddAttribute(4, "viewBox", "0 0 24 24");
-            // This path is a fixed string, so the Color parameter has no way into it.
-            __builder.AddMarkupContent(5, "<path d=\"M7.78 5.97a.75.75 0 00-1.06 0l-5.25 5.25a.75.75 0 000 1.06l5.25 5.25a.75.75 0 001.06-1.06L3.81 12.5h16.38l-3.97 3.97a.75.75 0 101.06 1.06l5.25-5.25a.75.75 0 000-1.06l-5.25-5.25a.75.75 0 10-1.06 1.06L20.19 11H3.81l3.97-3.97a.75.75 0 000-1.06z\"></path>");
+            // The path inherits Color from the svg. A null Color omits the attribute.
+            __builder.AddAttribute(5, "fill", Color);
+            // This path is a fixed string with no fill of its own.
+            __builder.AddMarkupContent(6, "<path d=\"M7.78 5.97a.75.75 0 00-1.06 0l-5.25 5.25a.75.75 0 000 1.06l5.25 5.25a.75.75 0 001.06-1.06L3.81 12.5h16.38l-3.97 3.97a.75.75 0 101.06 1.06l5.25-5.25a.75.75 0 000-1.06l-5.25-5.25a.75.75 0 10-1.06 1.06L20.19 11H3.81l3.97-3.97a.75.75 0 000-1.06z\"></path>");
             __builder.CloseElement();
         }
     }

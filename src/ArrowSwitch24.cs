@@ -10,7 +10,7 @@ namespace BlazorOcticons.Octicons
         [Microsoft.AspNetCore.Components.Parameter]
 		public int Size { get; set; } = 24;
         /// <summary>
-        /// Sequence numbers 0 to 5 must stay unique and unchanged, because Blazor diffs frames by
+        /// Sequence numbers 0 to 6 must stay unique and unchanged, because Blazor diffs frames by
         /// them.
         /// </summary>
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
@@ -37,8 +37,10 @@ namespace BlazorOcticons.Octicons
 #nullable disable
             );
             __builder.AddAttribute(4, "viewBox", "0 0 24 24");
-            // Both arrows sit in one fixed string, so the Color parameter does not reach them.
-            __builder.AddMarkupContent(5, "<path d=\"M7.72 21.78a.75.75 0 001.06-1.06L5.56 17.5h14.69a.75.75 0 000-1.5H5.56l3.22-3.22a.75.75 0 10-1.06-1.06l-4.5 4.5a.75.75 0 000 1.06l4.5 4.5zm8.56-9.5a.75.75 0 11-1.06-1.06L18.44 8H3.75a.75.75 0 010-1.5h14.69l-3.22-3.22a.75.75 0 011.06-1.06l4.5 4.5a.75.75 0 010 1.06l-4.5 4.5z\"></path>");
+            // Both arrows inherit Color from the svg. A null Color omits the attribute.
+            __builder.AddAttribute(5, "fill", Color);
+            // Both arrows sit in one fixed string with no fill of their own.
+            __builder.AddMarkupContent(6, "<path d=\"M7.72 21.78a.75.75 0 001.06-1.06L5.56 17.5h14.69a.75.75 0 000-1.5H5.56l3.22-3.22a.75.75 0 10-1.06-1.06l-4.5 4.5a.75.75 0 000 1.06l4.5 4.5zm8.56-9.5a.75.75 0 11-1.06-1.06L18.44 8H3.75a.75.75 0 010-1.5h14.69l-3.22-3.22a.75.75 0 011.06-1.06l4.5 4.5a.75.75 0 010 1.06l-4.5 4.5z\"></path>");
             __builder.CloseElement();
         }
     }

@@ -28,7 +28,7 @@ namespace BlazorOcticons.Tests
         [Xunit.InlineData(typeof(BlazorOcticons.Octicons.ArrowUpLeft24), 24)]
         [Xunit.InlineData(typeof(BlazorOcticons.Octicons.ArrowUpRight24), 24)]
         [Xunit.InlineData(typeof(BlazorOcticons.Octicons.Beaker16), 16)]
-        public async System.Threading.Tasks.Task RendersSizeOnItsGrid(System.Type icon, int grid)
+        public async System.Threading.Tasks.Task RendersSizeAndColorOnItsGrid(System.Type icon, int grid)
         {
             var svg = await Render(icon, new System.Collections.Generic.Dictionary<string, object> { ["Color"] = "red", ["Size"] = 40 });
             Xunit.Assert.Equal("svg", svg.Name.LocalName);
@@ -36,6 +36,8 @@ namespace BlazorOcticons.Tests
             Xunit.Assert.Equal("40", (string)svg.Attribute("height"));
             Xunit.Assert.Equal($"0 0 {grid} {grid}", (string)svg.Attribute("viewBox"));
             Xunit.Assert.NotEmpty(svg.Elements(svg.Name.Namespace + "path"));
+            // Each path is filled with Color, on the path itself or inherited from the svg.
+            Xunit.Assert.All(svg.Elements(svg.Name.Namespace + "path"), path => Xunit.Assert.Equal("red", (string)path.Attribute("fill") ?? (string)svg.Attribute("fill")));
         }
 
         [Xunit.Fact]
